@@ -187,17 +187,17 @@ namespace Find
 
         private void Next_OnClick(object sender, RoutedEventArgs e)
         {
-
+            WebBrowser.Execute(HtmlHolder.Command.Next);
         }
 
         private void Refresh_OnClick(object sender, RoutedEventArgs e)
         {
-
+            WebBrowser.Execute(HtmlHolder.Command.Refresh);
         }
 
         private void Down_OnClick(object sender, RoutedEventArgs e)
         {
-            WebBrowser.Execute(HtmlHolder.Command.Active);
+            WebBrowser.Execute(HtmlHolder.Command.Download);
         }
 
         private void Search_OnClick(object sender, RoutedEventArgs e)

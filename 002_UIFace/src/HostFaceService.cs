@@ -150,6 +150,16 @@ namespace UIFace
             }
         }
 
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        public void NotifyPropertyChanged(string propertyName)
+        {
+            if (PropertyChanged != null)
+            {
+                PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+
         public event MediaLengthChangedHandler OnMediaLenghtChanged;
         public event PlayerStartHandler OnPlayerStart;
         void PropertyChanged_OnEventRaised(object sender, AutomationEventArgs args)

@@ -209,7 +209,7 @@ namespace UIHelper.Markup {
                                                  otherTargetComputed.ParentBinding);
                 }
                 else {
-                    invokeBinding.Source1 = target;
+                    invokeBinding.ConverterParameter = target;
                 }
             }
 
@@ -432,9 +432,9 @@ namespace UIHelper.Markup {
             #endregion
 
             private void DoInvoke() {
-                // Delegates the call to the shared converter, with the target passed as the
-                // parameter.
-                Converter.Convert(Arguments, typeof(object), Target, Culture);
+                // Delegates the call to the shared converter, which reads the target from the
+                // first value.
+                Converter.Convert(new[] {Target}.Concat(Arguments).ToArray(), typeof(object), Target, Culture);
             }
         }
     }

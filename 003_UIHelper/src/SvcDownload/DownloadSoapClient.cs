@@ -154,6 +154,7 @@ namespace UIHelper.SvcDownload
         {
         }
 
+#if SILVERLIGHT
         public DownloadSoapClient(string endpointConfigurationName) :
                 base(endpointConfigurationName)
         {
@@ -168,6 +169,7 @@ namespace UIHelper.SvcDownload
                 base(endpointConfigurationName, remoteAddress)
         {
         }
+#endif
 
         public DownloadSoapClient(Binding binding, EndpointAddress remoteAddress) :
                 base(binding, remoteAddress)

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace UIHelper.Json {
+    /// <summary>
+    /// A JSON object: member names to their values.
+    /// </summary>
+    public class JsonObject : Dictionary<string, object> {
+    }
+}
