@@ -11,6 +11,7 @@ namespace Tests
     /// <summary>
     /// The download-service client as the front end makes it, against the service stand-in.
     /// </summary>
+    [Collection("Host")]
     public sealed class DownloadClientTests : IDisposable
     {
         private readonly HostRun _host = new HostRun();

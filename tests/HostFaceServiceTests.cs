@@ -9,6 +9,7 @@ using Xunit;
 
 namespace Tests
 {
+    [Collection("Host")]
     public class HostFaceServiceTests
     {
         [Fact]

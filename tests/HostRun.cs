@@ -5,11 +5,16 @@ using Host;
 using UIFace;
 using Xunit;
 
-// Every test shares HostFaceService.Current, the running Host.Face and the service's port.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Tests
 {
+    /// <summary>
+    /// Every test shares HostFaceService.Current, the running Host.Face and the service's port.
+    /// </summary>
+    [CollectionDefinition("Host")]
+    public class HostCollection
+    {
+    }
+
     /// <summary>
     /// The host stand-in running on a fresh root folder with a ver.txt, and HostFaceService started
     /// as Silverlight starts it.

@@ -10,6 +10,7 @@ using Xunit;
 
 namespace Tests
 {
+    [Collection("Host")]
     public class QueryTests
     {
         /// <summary>

@@ -32,7 +32,6 @@ namespace DownloadService
         private readonly Dictionary<string, string> _proxies = new Dictionary<string, string>();
         private readonly List<string> _urls = new List<string>();
         private string _proxy;
-        private bool _updating;
         private int _updates;
 
         private class DownloadTask
@@ -141,12 +140,9 @@ namespace DownloadService
                 case "ReadVersion":
                     return "1.0." + _updates;
                 case "PreParserUpdate":
-                    _updating = true;
                     return null;
                 case "PostParserUpdate":
-                    if (_updating)
-                        _updates++;
-                    _updating = false;
+                    _updates++;
                     return null;
                 case "AddUrl":
                     _urls.Add(url);
