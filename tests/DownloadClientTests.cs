@@ -100,6 +100,8 @@ namespace Tests
             var unreachable = JsonDocument.Parse(await DownloadSoapClient.CreateClient().Parse("site", "http://video.example/", false)).RootElement;
             Assert.True(unreachable.TryGetProperty("error", out _));
             Assert.True(unreachable.TryGetProperty("detail", out _));
+            var unsearched = JsonDocument.Parse(await DownloadSoapClient.CreateClient().Search("site", "name", 0, 20)).RootElement;
+            Assert.True(unsearched.TryGetProperty("detail", out _));
             Assert.False(await DownloadSoapClient.CreateClient().Start(_host.Root, Guid.NewGuid()));
         }
 
