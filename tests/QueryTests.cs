@@ -50,7 +50,7 @@ namespace Tests
             {
                 var uri = LoopbackUri();
                 var query = new Query(uri);
-                query.AddInfo("Name", "猎影 hi");
+                query.AddInfo("Name", "视频 hi");
                 query.AddInfo("Flag", true);
                 query.AddInfo("Count", 3);
                 query.AddInfo("Missing", (string)null);
@@ -58,7 +58,7 @@ namespace Tests
                 var sent = await AnswerOnce(uri, HttpStatusCode.OK, () => query.Get(), answer => Assert.Equal("answer", answer));
 
                 Assert.Equal("GET", sent.Item1);
-                Assert.Equal("?str=54yO5b2xIGhp", sent.Item2["Z-Name"]);
+                Assert.Equal("?str=6KeG6aKRIGhp", sent.Item2["Z-Name"]);
                 Assert.Equal("?bool=true", sent.Item2["Z-Flag"]);
                 Assert.Equal("?int=3", sent.Item2["Z-Count"]);
                 Assert.Null(sent.Item2["Z-Missing"]);

@@ -192,12 +192,16 @@ namespace UIHelper.Markup {
 
             var invokeBinding = new MultiBinding {Converter = new InvokeMethodConverter {MethodName = MethodName}};
 
+            // The target is the first value, where InvokeMethodConverter reads it, and the
+            // converter parameter, where InvokeHandler reads it.
+            var bindings = new BindingCollection();
             // need to copy the Source of our Target to the converter parameter
             object target = ReadLocalValue(TargetProperty);
             // Without a Target, an empty Binding makes the converter parameter the element's data
             // context.
             if (target == DependencyProperty.UnsetValue) {
                 BindingOperations.SetBinding(invokeBinding, MultiBinding.ConverterParameterProperty, new Binding());
+                bindings.Add(new Binding());
             }
             else {
                 var targetComputed = target as BindingExpression;
@@ -207,9 +211,11 @@ namespace UIHelper.Markup {
                     BindingExpression otherTargetComputed = targetComputed;
                     BindingOperations.SetBinding(invokeBinding, MultiBinding.ConverterParameterProperty,
                                                  otherTargetComputed.ParentBinding);
+                    bindings.Add(otherTargetComputed.ParentBinding);
                 }
                 else {
                     invokeBinding.ConverterParameter = target;
+                    bindings.Add(target);
                 }
             }
 
@@ -224,7 +230,6 @@ namespace UIHelper.Markup {
                 invokeBinding.StringFormat = localStringFormat as string;
             }
 
-            var bindings = new BindingCollection();
             // Arg2 is ignored when Arg1 is unset, so arguments cannot skip a position.
             foreach (DependencyProperty argumentProperty in ArgProperties) {
                 object localValue = ReadLocalValue(argumentProperty);
@@ -432,10 +437,15 @@ namespace UIHelper.Markup {
             #endregion
 
             private void DoInvoke() {
-                // Delegates the call to the shared converter, which reads the target from the
-                // first value.
-                Converter.Convert(new[] {Target}.Concat(Arguments).ToArray(), typeof(object), Target, Culture);
+                // Delegates the call to the shared converter, with the target passed as the
+                // parameter.
+                Converter.Convert(Arguments, typeof(object), Target, Culture);
             }
+
+            /// <summary>
+            /// The event handler: calls the method with the arguments current at that time.
+            /// </summary>
+            public void Invoke(object sender, EventArgs e) { ((ICommand) this).Execute(null); }
         }
     }
 

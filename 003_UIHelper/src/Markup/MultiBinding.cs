@@ -69,7 +69,9 @@ namespace UIHelper.Markup {
 
         public object ProvideValue(IServiceProvider serviceProvider) {
             var target = (IProvideValueTarget) serviceProvider.GetService(typeof(IProvideValueTarget));
-            return ApplyToTarget(target.TargetObject as DependencyObject);
+            // Silverlight sets what a markup extension returns; the Binding's own ProvideValue gives
+            // the value to set on the target property.
+            return ApplyToTarget(target.TargetObject as DependencyObject).ProvideValue(serviceProvider);
         }
 
         /// <summary>
