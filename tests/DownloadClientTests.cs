@@ -76,6 +76,10 @@ namespace Tests
             var parsed = JsonDocument.Parse(await _client.Parse("site", "http://video.example/v/1.html", true)).RootElement;
             Assert.Equal("http://video.example/v/1.html", parsed.GetProperty("url").GetString());
             Assert.Equal("true", parsed.GetProperty("videoOnly").GetString());
+            var first = _client.Parse("site", "http://video.example/v/1.html", false);
+            var second = _client.Parse("site", "http://video.example/v/2.html", false);
+            Assert.Contains("v/1.html", await first);
+            Assert.Contains("v/2.html", await second);
 
             var down = JsonDocument.Parse(await _client.ParseDown("site", "http://video.example/v/1.html", "high")).RootElement;
             Assert.Equal("high", down.GetProperty("label").GetString());

@@ -90,14 +90,14 @@ namespace Find
                 }
                 else
                 {
-                    if (y > this._bottomStart)
+                    if (y >= this._bottomStart)
                     {
                         return Htbottomleft;
                     }
                     return Htleft;
                 }
             }
-            else if (x > this._rightStart)
+            else if (x >= this._rightStart)
             {
                 if (y < BorderStrokeness)
                 {
@@ -118,7 +118,7 @@ namespace Find
                 {
                     return Httop;
                 }
-                if (y > this._bottomStart)
+                if (y >= this._bottomStart)
                 {
                     return Htbottom;
                 }

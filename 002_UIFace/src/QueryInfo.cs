@@ -7,6 +7,7 @@ namespace UIFace
     /// <summary>
     /// Turns one call's Completed event into a Task: OnCompleted completes Task once, with an error
     /// when DisableException is false and the call failed, else with the Result that OnCallOk sets.
+    /// The call passes this QueryInfo as its user state, and the client's other calls are ignored.
     /// </summary>
     public class QueryInfo<TResult, TArgs> where TArgs : AsyncCompletedEventArgs
     {
@@ -25,7 +26,7 @@ namespace UIFace
 
         public void OnCompleted(object sender, TArgs args)
         {
-            if (_source.Task.IsCompleted)
+            if (args.UserState != this || _source.Task.IsCompleted)
                 return;
             if (!DisableException && args.Error != null)
             {

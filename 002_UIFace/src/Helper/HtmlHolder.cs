@@ -153,6 +153,8 @@ namespace UIFace.Helper
 
         private void ShowReal()
         {
+            if (_real == null)
+                return;
             Rect position = new Rect(0, 0, 0, 0);
             HtmlDialog url = GetParent(this) as HtmlDialog;
             if (url != null)
@@ -198,6 +200,8 @@ namespace UIFace.Helper
                 return size;
             Dispatcher.BeginInvoke(() =>
             {
+                if (_real == null)
+                    return;
                 Rect position = TransformToVisual(null).TransformBounds(
                     new Rect(new Point(0, 0), RenderSize));
                 _real.Move(position.X, position.Y, position.Right, position.Bottom);

@@ -419,10 +419,10 @@ namespace UIHelper.Markup {
 
             bool ICommand.CanExecute(object parameter) {
                 // Re-reads the gating property on each query, in case it changed without
-                // notification.
+                // notification; the binding stays, so later changes still update CanExecute.
                 if (_canExecuteMethod != null) {
                     object result = _canExecuteMethod.Invoke(Target, null);
-                    SetValue(CanExecuteProperty, result);
+                    return (bool) result;
                 }
                 return CanExecute;
             }

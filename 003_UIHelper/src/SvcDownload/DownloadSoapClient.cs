@@ -1900,7 +1900,8 @@ namespace UIHelper.SvcDownload
                                }
             };
             SetProxyCompleted += info.OnCompleted;
-            SetProxyAsync(host, port, name, password);
+            info.Task.ContinueWith(task => SetProxyCompleted -= info.OnCompleted);
+            SetProxyAsync(host, port, name, password, info);
             return info.Task;
         }
 
@@ -1912,7 +1913,8 @@ namespace UIHelper.SvcDownload
                                OnCallOk = (self, args) => { self.Result = args.Error == null && args.Result; }
                            };
             StartCompleted += info.OnCompleted;
-            StartAsync(tempFolder, id);
+            info.Task.ContinueWith(task => StartCompleted -= info.OnCompleted);
+            StartAsync(tempFolder, id, info);
             return info.Task;
         }
 
@@ -1921,10 +1923,11 @@ namespace UIHelper.SvcDownload
             var info = new QueryInfo<bool, AsyncCompletedEventArgs>
                            {
                                DisableException = true,
-                               OnCallOk = (self, args) => { self.Result = true; }
+                               OnCallOk = (self, args) => { self.Result = args.Error == null; }
                            };
             StopCompleted += info.OnCompleted;
-            StopAsync(id);
+            info.Task.ContinueWith(task => StopCompleted -= info.OnCompleted);
+            StopAsync(id, info);
             return info.Task;
         }
 
@@ -1933,10 +1936,11 @@ namespace UIHelper.SvcDownload
             var info = new QueryInfo<bool, AsyncCompletedEventArgs>
             {
                 DisableException = true,
-                OnCallOk = (self, args) => { self.Result = true; }
+                OnCallOk = (self, args) => { self.Result = args.Error == null; }
             };
             StopAllCompleted += info.OnCompleted;
-            StopAllAsync();
+            info.Task.ContinueWith(task => StopAllCompleted -= info.OnCompleted);
+            StopAllAsync(info);
             return info.Task;
         }
 
@@ -1954,7 +1958,8 @@ namespace UIHelper.SvcDownload
                                               }
                            };
             QueryStatusCompleted += info.OnCompleted;
-            QueryStatusAsync(id);
+            info.Task.ContinueWith(task => QueryStatusCompleted -= info.OnCompleted);
+            QueryStatusAsync(id, info);
             return info.Task;
         }
 
@@ -1971,7 +1976,8 @@ namespace UIHelper.SvcDownload
                 }
             };
             ReadVersionCompleted += info.OnCompleted;
-            ReadVersionAsync(parser);
+            info.Task.ContinueWith(task => ReadVersionCompleted -= info.OnCompleted);
+            ReadVersionAsync(parser, info);
             return info.Task;
         }
 
@@ -1983,7 +1989,8 @@ namespace UIHelper.SvcDownload
                                OnCallOk = (self, args) => { self.Result = args.Error == null; }
                            };
             PreParserUpdateCompleted += info.OnCompleted;
-            PreParserUpdateAsync();
+            info.Task.ContinueWith(task => PreParserUpdateCompleted -= info.OnCompleted);
+            PreParserUpdateAsync(info);
             return info.Task;
         }
 
@@ -1995,7 +2002,8 @@ namespace UIHelper.SvcDownload
                                OnCallOk = (self, args) => { self.Result = args.Error == null; }
                            };
             PostParserUpdateCompleted += info.OnCompleted;
-            PostParserUpdateAsync();
+            info.Task.ContinueWith(task => PostParserUpdateCompleted -= info.OnCompleted);
+            PostParserUpdateAsync(info);
             return info.Task;
         }
 
@@ -2035,7 +2043,8 @@ namespace UIHelper.SvcDownload
                 }
             };
             ParseCompleted += info.OnCompleted;
-            ParseAsync(parser, url, videoOnly);
+            info.Task.ContinueWith(task => ParseCompleted -= info.OnCompleted);
+            ParseAsync(parser, url, videoOnly, info);
             return info.Task;
         }
 
@@ -2052,7 +2061,8 @@ namespace UIHelper.SvcDownload
                 }
             };
             ParseDownCompleted += info.OnCompleted;
-            ParseDownAsync(parser, url, label);
+            info.Task.ContinueWith(task => ParseDownCompleted -= info.OnCompleted);
+            ParseDownAsync(parser, url, label, info);
             return info.Task;
         }
 
@@ -2069,7 +2079,8 @@ namespace UIHelper.SvcDownload
                 }
             };
             SearchCompleted += info.OnCompleted;
-            SearchAsync(parser, input, start, count);
+            info.Task.ContinueWith(task => SearchCompleted -= info.OnCompleted);
+            SearchAsync(parser, input, start, count, info);
             try
             {
                 var val = await info.Task;
@@ -2098,7 +2109,8 @@ namespace UIHelper.SvcDownload
                 }
             };
             AgentListCompleted += info.OnCompleted;
-            AgentListAsync(id);
+            info.Task.ContinueWith(task => AgentListCompleted -= info.OnCompleted);
+            AgentListAsync(id, info);
             return info.Task;
         }
 
@@ -2115,7 +2127,8 @@ namespace UIHelper.SvcDownload
                 }
             };
             AgentEpisodeCompleted += info.OnCompleted;
-            AgentEpisodeAsync(id, worker, url);
+            info.Task.ContinueWith(task => AgentEpisodeCompleted -= info.OnCompleted);
+            AgentEpisodeAsync(id, worker, url, info);
             return info.Task;
         }
 
@@ -2151,7 +2164,8 @@ namespace UIHelper.SvcDownload
                 }
             };
             BeginProxyCompleted += info.OnCompleted;
-            BeginProxyAsync(parser, url, quality, more);
+            info.Task.ContinueWith(task => BeginProxyCompleted -= info.OnCompleted);
+            BeginProxyAsync(parser, url, quality, more, info);
             return info.Task;
         }
 
@@ -2187,7 +2201,8 @@ namespace UIHelper.SvcDownload
                 }
             };
             SwitchProxySourceCompleted += info.OnCompleted;
-            SwitchProxySourceAsync(url, quality);
+            info.Task.ContinueWith(task => SwitchProxySourceCompleted -= info.OnCompleted);
+            SwitchProxySourceAsync(url, quality, info);
             return info.Task;
         }
 
@@ -2202,7 +2217,8 @@ namespace UIHelper.SvcDownload
                 }
             };
             EndProxyCompleted += info.OnCompleted;
-            EndProxyAsync(id);
+            info.Task.ContinueWith(task => EndProxyCompleted -= info.OnCompleted);
+            EndProxyAsync(id, info);
             return info.Task;
         }
 
