@@ -32,14 +32,14 @@ namespace UIFace
         /// </summary>
         public static readonly BasicHttpBinding ServerBasicBinding = new BasicHttpBinding
             {
-                MaxBufferPoolSize = 2147483647L,
-                MaxBufferSize = 2147483647,
-                MaxReceivedMessageSize = 2147483647,
+                MaxBufferPoolSize = int.MaxValue,
+                MaxBufferSize = int.MaxValue,
+                MaxReceivedMessageSize = int.MaxValue,
                 ReaderQuotas = new XmlDictionaryReaderQuotas
                     {
-                        MaxArrayLength = 2147483647,
-                        MaxStringContentLength = 2147483647,
-                        MaxNameTableCharCount = 2147483647
+                        MaxArrayLength = int.MaxValue,
+                        MaxStringContentLength = int.MaxValue,
+                        MaxNameTableCharCount = int.MaxValue
                     }
             };
 
@@ -81,12 +81,12 @@ namespace UIFace
                 {
                     return;
                 }
-                AutomationEvent e = AutomationFactory.GetEvent(_host, "PropertyChanged");
-                e.EventRaised += new EventHandler<AutomationEventArgs>(PropertyChanged_OnEventRaised);
-                AutomationEvent v = AutomationFactory.GetEvent(_host, "Call");
-                v.EventRaised += new EventHandler<AutomationEventArgs>(call_OnEventRaised);
-                AutomationEvent v2 = AutomationFactory.GetEvent(_host, "Call2");
-                v2.EventRaised += new EventHandler<AutomationEventArgs>(call2_EventRaised);
+                AutomationEvent propertyChanged = AutomationFactory.GetEvent(_host, "PropertyChanged");
+                propertyChanged.EventRaised += PropertyChanged_OnEventRaised;
+                AutomationEvent call = AutomationFactory.GetEvent(_host, "Call");
+                call.EventRaised += Call_OnEventRaised;
+                AutomationEvent call2 = AutomationFactory.GetEvent(_host, "Call2");
+                call2.EventRaised += Call2_OnEventRaised;
             }
             catch
             {
@@ -99,7 +99,7 @@ namespace UIFace
         public event MediaSizeChangedHandler OnMediaSize;
         public event ProgressHandler OnProgress;
 
-        void call2_EventRaised(object sender, AutomationEventArgs e)
+        void Call2_OnEventRaised(object sender, AutomationEventArgs e)
         {
             // The first argument names the event; the two doubles that follow are cast directly,
             // so the host must send them as doubles or the unboxing throws.
@@ -122,7 +122,7 @@ namespace UIFace
 
         public event PlayUriHandler OnPlayUri;
         public event PlayOverHandler OnPlayOver;
-        void call_OnEventRaised(object sender, AutomationEventArgs e)
+        void Call_OnEventRaised(object sender, AutomationEventArgs e)
         {
             switch (e.Arguments[0] as string)
             {
@@ -160,7 +160,7 @@ namespace UIFace
             }
         }
 
-        public event MediaLengthChangedHandler OnMediaLenghtChanged;
+        public event MediaLengthChangedHandler OnMediaLengthChanged;
         public event PlayerStartHandler OnPlayerStart;
         void PropertyChanged_OnEventRaised(object sender, AutomationEventArgs args)
         {
@@ -174,9 +174,9 @@ namespace UIFace
             switch (prop)
             {
                 case "MediaLength":
-                    if (OnMediaLenghtChanged != null)
+                    if (OnMediaLengthChanged != null)
                     {
-                        OnMediaLenghtChanged((double) args.Arguments[1]);
+                        OnMediaLengthChanged((double) args.Arguments[1]);
                     }
                     break;
                 case "PlayerStart":

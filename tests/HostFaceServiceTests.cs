@@ -22,7 +22,7 @@ namespace Tests
                 service.OnPlayUri += uri => seen.Add("play " + uri);
                 service.OnProgress += (pos, len) => seen.Add("progress " + pos + "/" + len);
                 service.OnMediaSize += (w, h) => seen.Add("size " + w + "x" + h);
-                service.OnMediaLenghtChanged += len => seen.Add("length " + len);
+                service.OnMediaLengthChanged += len => seen.Add("length " + len);
                 service.OnPlayerStart += capacity => seen.Add("start " + capacity);
                 service.OnPlayOver += over => seen.Add("over " + over);
                 service.PropertyChanged += (sender, e) => seen.Add("changed " + e.PropertyName);
