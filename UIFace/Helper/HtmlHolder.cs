@@ -139,7 +139,7 @@ namespace UIFace.Helper
         /// <summary>
         /// Returns the root of the visual tree, or null when the element has no parent.
         /// </summary>
-        private static DependencyObject GetParent(DependencyObject element)
+        private static DependencyObject GetRoot(DependencyObject element)
         {
             var parent = VisualTreeHelper.GetParent(element);
             while (parent != null)
@@ -156,13 +156,13 @@ namespace UIFace.Helper
             if (_real == null)
                 return;
             Rect position = new Rect(0, 0, 0, 0);
-            HtmlDialog url = GetParent(this) as HtmlDialog;
-            if (url != null)
+            HtmlDialog dialog = GetRoot(this) as HtmlDialog;
+            if (dialog != null)
             {
                 // While the dialog is opening, the rectangle stays empty, which triggers a retry
                 // below.
-                if (!url.IsOpening)
-                    position = TransformToVisual(url)
+                if (!dialog.IsOpening)
+                    position = TransformToVisual(dialog)
                         .TransformBounds(new Rect(new Point(0, 0), RenderSize));
             }
             else
@@ -171,10 +171,10 @@ namespace UIFace.Helper
             // calls ShowReal again.
             if (position.Right <= position.X || position.Bottom <= position.Y)
             {
-                System.Windows.Threading.DispatcherTimer Timer = new System.Windows.Threading.DispatcherTimer();
-                Timer.Interval = Timer.Interval.Add(new System.TimeSpan(3000));
-                Timer.Tick += this.Timer_Tick;
-                Timer.Start();
+                System.Windows.Threading.DispatcherTimer timer = new System.Windows.Threading.DispatcherTimer();
+                timer.Interval = timer.Interval.Add(new System.TimeSpan(3000));
+                timer.Tick += this.Timer_Tick;
+                timer.Start();
             }
             else
             {
