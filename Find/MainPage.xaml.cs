@@ -20,20 +20,20 @@ namespace Find
         private Rect _contentRect;
         private int _bottomStart;
         private int _rightStart;
-        public const int BorderStrokeness = 4;
+        public const int ResizeBorderWidth = 4;
 
         /// <summary>
         /// These return values match the Windows WM_NCHITTEST hit-test codes.
         /// </summary>
-        private const int Htclient = 1;
+        private const int HtClient = 1;
         private const int HtCaption = 2;
-        private const int Htleft = 10;
-        private const int Htright = 11;
-        private const int Httop = 12;
-        private const int Httopleft = 13;
-        private const int Httopright = 14;
-        private const int Htbottom = 15;
-        private const int Htbottomleft = 16;
+        private const int HtLeft = 10;
+        private const int HtRight = 11;
+        private const int HtTop = 12;
+        private const int HtTopLeft = 13;
+        private const int HtTopRight = 14;
+        private const int HtBottom = 15;
+        private const int HtBottomLeft = 16;
         private const int HtBottomRight = 17;
 
         public MainPage()
@@ -52,15 +52,13 @@ namespace Find
         protected override Size ArrangeOverride(Size finalSize)
         {
             var size = base.ArrangeOverride(finalSize);
-            var r = new Rect(new Point(0, 0), ContentPane.RenderSize);
-            var mr = ContentPane.TransformToVisual(null).TransformBounds(r);
-            this._contentRect = mr;
+            this._contentRect = ContentPane.TransformToVisual(null).TransformBounds(new Rect(new Point(0, 0), ContentPane.RenderSize));
 
 
             // For an 800x600 arrange these are 596 and 796, so the outer 4 pixels act as resize
             // borders.
-            this._bottomStart = (int)finalSize.Height - BorderStrokeness;
-            this._rightStart = (int)finalSize.Width - BorderStrokeness;
+            this._bottomStart = (int)finalSize.Height - ResizeBorderWidth;
+            this._rightStart = (int)finalSize.Width - ResizeBorderWidth;
 
 
             return size;
@@ -74,34 +72,34 @@ namespace Find
         public int HitTest(int x, int y)
         {
             var p = new Point(x, y);
-            var isinCaption = VisualTreeHelper.FindElementsInHostCoordinates(p, this.CaptionGrid).Any((d) => d is Control);
-            if (isinCaption)
+            var isInCaption = VisualTreeHelper.FindElementsInHostCoordinates(p, this.CaptionGrid).Any((d) => d is Control);
+            if (isInCaption)
             {
-                return Htclient;
+                return HtClient;
             }
 
             // Edges and corners are each 4 pixels wide. For example, on 800x600 the point (2,598)
             // gives bottom-left.
-            if (x < BorderStrokeness)
+            if (x < ResizeBorderWidth)
             {
-                if (y < BorderStrokeness)
+                if (y < ResizeBorderWidth)
                 {
-                    return Httopleft;
+                    return HtTopLeft;
                 }
                 else
                 {
                     if (y >= this._bottomStart)
                     {
-                        return Htbottomleft;
+                        return HtBottomLeft;
                     }
-                    return Htleft;
+                    return HtLeft;
                 }
             }
             else if (x >= this._rightStart)
             {
-                if (y < BorderStrokeness)
+                if (y < ResizeBorderWidth)
                 {
-                    return Httopright;
+                    return HtTopRight;
                 }
                 else
                 {
@@ -109,18 +107,18 @@ namespace Find
                     {
                         return HtBottomRight;
                     }
-                    return Htright;
+                    return HtRight;
                 }
             }
             else
             {
-                if (y < BorderStrokeness)
+                if (y < ResizeBorderWidth)
                 {
-                    return Httop;
+                    return HtTop;
                 }
                 if (y >= this._bottomStart)
                 {
-                    return Htbottom;
+                    return HtBottom;
                 }
             }
 
@@ -128,7 +126,7 @@ namespace Find
             // the window.
             if (this._contentRect.Contains(p))
             {
-                return Htclient;
+                return HtClient;
             }
 
             return HtCaption;
