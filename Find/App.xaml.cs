@@ -47,10 +47,10 @@ namespace Find
             if (!System.Diagnostics.Debugger.IsAttached)
             {
                 e.Handled = true;
-                Deployment.Current.Dispatcher.BeginInvoke(delegate { ReportErrorToDOM(e); });
+                Deployment.Current.Dispatcher.BeginInvoke(delegate { ReportError(e); });
             }
         }
-        private void ReportErrorToDOM(ApplicationUnhandledExceptionEventArgs e)
+        private void ReportError(ApplicationUnhandledExceptionEventArgs e)
         {
             try
             {

@@ -45,8 +45,7 @@ namespace Find
 
         private static void tb_OnKeyUp(object sender, KeyEventArgs e)
         {
-            Key key = e.Key;
-            if (key == Key.Enter)
+            if (e.Key == Key.Enter)
             {
                 var txt = sender as DependencyObject;
                 string defaultButtonName = (string)txt.GetValue(DefaultButtonProperty);
