@@ -204,14 +204,13 @@ namespace UIHelper.Markup {
                 bindings.Add(new Binding());
             }
             else {
-                var targetComputed = target as BindingExpression;
+                var targetExpression = target as BindingExpression;
                 // A bound Target is passed on as its original Binding, so the method target
                 // follows the bound source.
-                if (targetComputed != null) {
-                    BindingExpression otherTargetComputed = targetComputed;
+                if (targetExpression != null) {
                     BindingOperations.SetBinding(invokeBinding, MultiBinding.ConverterParameterProperty,
-                                                 otherTargetComputed.ParentBinding);
-                    bindings.Add(otherTargetComputed.ParentBinding);
+                                                 targetExpression.ParentBinding);
+                    bindings.Add(targetExpression.ParentBinding);
                 }
                 else {
                     invokeBinding.ConverterParameter = target;
@@ -345,9 +344,9 @@ namespace UIHelper.Markup {
             private static void OnCanExecuteChanged(DependencyObject d, DependencyPropertyChangedEventArgs args) {
                 // Raises CanExecuteChanged only on a real change of value.
                 if (args.NewValue != args.OldValue) {
-                    var control = (InvokeHandler) d;
-                    if (control.CanExecuteChanged != null)
-                        control.CanExecuteChanged(control, EventArgs.Empty);
+                    var handler = (InvokeHandler) d;
+                    if (handler.CanExecuteChanged != null)
+                        handler.CanExecuteChanged(handler, EventArgs.Empty);
                 }
             }
             #region IMultiValueConverter Members
@@ -420,10 +419,8 @@ namespace UIHelper.Markup {
             bool ICommand.CanExecute(object parameter) {
                 // Re-reads the gating property on each query, in case it changed without
                 // notification; the binding stays, so later changes still update CanExecute.
-                if (_canExecuteMethod != null) {
-                    object result = _canExecuteMethod.Invoke(Target, null);
-                    return (bool) result;
-                }
+                if (_canExecuteMethod != null)
+                    return (bool) _canExecuteMethod.Invoke(Target, null);
                 return CanExecute;
             }
 
