@@ -143,24 +143,24 @@ namespace UIHelper.Control
 
         private static void OnLineHeightChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var ths = ((TrimmedTextBlock) d);
+            var control = (TrimmedTextBlock) d;
             // Changes can arrive before the template is applied, when there is no inner element
             // yet.
-            if (ths._textBlock != null)
+            if (control._textBlock != null)
             {
-                ths._textBlock.LineHeight = ths.LineHeight;
+                control._textBlock.LineHeight = control.LineHeight;
             }
-            ths.InvalidateMeasure();
+            control.InvalidateMeasure();
         }
 
         private static void OnLineStackingStrategyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var ths = ((TrimmedTextBlock)d);
-            if (ths._textBlock != null)
+            var control = (TrimmedTextBlock) d;
+            if (control._textBlock != null)
             {
-                ths._textBlock.LineStackingStrategy = (LineStackingStrategy) e.NewValue;
+                control._textBlock.LineStackingStrategy = (LineStackingStrategy) e.NewValue;
             }
-            ths.InvalidateMeasure();
+            control.InvalidateMeasure();
         }
     }
 }

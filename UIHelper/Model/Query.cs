@@ -74,8 +74,7 @@ namespace UIHelper.Model {
         /// Base64 keeps non-ASCII text legal inside a header; "hi" becomes "?str=aGk=".
         /// </summary>
         private static string PackString(string s) {
-            var d = Encoding.UTF8.GetBytes(s);
-            return "?str=" + Convert.ToBase64String(d);
+            return "?str=" + Convert.ToBase64String(Encoding.UTF8.GetBytes(s));
         }
     }
 }

@@ -1891,7 +1891,7 @@ namespace UIHelper.SvcDownload
 
         public Task<bool> SetProxy(string host, int port, string name, string password)
         {
-            QueryInfo<bool, System.ComponentModel.AsyncCompletedEventArgs> info = new QueryInfo<bool, AsyncCompletedEventArgs>
+            var info = new QueryInfo<bool, AsyncCompletedEventArgs>
             {
                 DisableException = true,
                 OnCallOk = (self, args) =>
